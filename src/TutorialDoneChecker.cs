@@ -10,15 +10,15 @@ public class TutorialDoneChecker : MonoBehaviour {
 
   void Update() {
       if(platforms != null) {
-          bool done = false;
+          bool glassesLeft = false;
           foreach(var platform in platforms) {
               // Any platform still holding glasses blocks the ending.
               if(platform.glasses.Count > 0) {
-                  done = true;
+                  glassesLeft = true;
               }
           }
 
-          if(!done) {
+          if(!glassesLeft) {
               var allSources = FindObjectsOfType<AudioSource>();
               foreach(var source in allSources) {
                   if(source.tag != "Background") {
