@@ -1,7 +1,7 @@
 using UnityEngine;
 
 public class ParticleAnimator : MonoBehaviour {
-    double lastTime;
+    float lastTime;
     ParticleSystem particle;
 
     void Awake() {
@@ -17,7 +17,7 @@ public class ParticleAnimator : MonoBehaviour {
     void Update() {
         // Real elapsed time ignores Time.timeScale, so particles keep advancing while the game is
         // paused.
-        float deltaTime = (Time.realtimeSinceStartup - (float)lastTime);
+        float deltaTime = Time.realtimeSinceStartup - lastTime;
         // Children included, continuing without restart.
         particle.Simulate(deltaTime, true, false);
 
